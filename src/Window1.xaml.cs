@@ -6,7 +6,7 @@ namespace ImageButtons
     /// <summary>
     /// Interaction logic for Window1.xaml
     /// </summary>
-    public partial class Window1 : System.Windows.Window
+    public partial class Window1 : Window
     {
         public Window1()
         {
